@@ -1,0 +1,131 @@
+// Stand-in for Xamarin.Android's bindings of the android.* classes (Mono.Android.dll): short wrappers
+// whose members call the Java device stand-in (java/android/...) through JNIEnv. Only the members that
+// the binding and a host program use are here; the rest of the Android API is left out.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw=true)]
+	public class Context : Java.Lang.Object {
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.App
+{
+	[Register ("android/app/Application", DoNotGenerateAcw=true)]
+	public class Application : Context {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/app/Application", ref java_class_handle); }
+		}
+
+		static readonly Lazy<Application> application = new Lazy<Application> (() => new Application ());
+
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		unsafe Application () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (class_ref, "()V", null);
+		}
+
+		/// <summary>
+		/// The context of the one application of this process.
+		/// </summary>
+		public static Context Context {
+			get { return application.Value; }
+		}
+	}
+}
+
+namespace Android.Util
+{
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
+	public interface IAttributeSet : IJavaObject {
+	}
+}
+
+namespace Android.Views
+{
+	[Register ("android/view/View", DoNotGenerateAcw=true)]
+	public class View : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/view/View", ref java_class_handle); }
+		}
+
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe View (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (context) };
+			Create (class_ref, "(Landroid/content/Context;)V", __args);
+		}
+
+		public ViewGroup Parent {
+			get { return GetObject<ViewGroup> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getParent", "()Landroid/view/ViewParent;")), JniHandleOwnership.TransferLocalRef); }
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
+	public class ViewGroup : View {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/view/ViewGroup", ref java_class_handle); }
+		}
+
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe void AddView (View child)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (child) };
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addView", "(Landroid/view/View;)V"), __args);
+		}
+
+		public virtual unsafe void AddView (View child, int index, LayoutParams @params)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (child), new JValue (index), new JValue (@params) };
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addView", "(Landroid/view/View;ILandroid/view/ViewGroup$LayoutParams;)V"), __args);
+		}
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw=true)]
+		public class LayoutParams : Java.Lang.Object {
+			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw=true)]
+	public sealed class MotionEvent : Java.Lang.Object {
+		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Android.Widget
+{
+	[Register ("android/widget/FrameLayout", DoNotGenerateAcw=true)]
+	public class FrameLayout : ViewGroup {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/widget/FrameLayout", ref java_class_handle); }
+		}
+
+		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe FrameLayout (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (context) };
+			Create (class_ref, "(Landroid/content/Context;)V", __args);
+		}
+	}
+}
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
+	public class Point : Java.Lang.Object {
+		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

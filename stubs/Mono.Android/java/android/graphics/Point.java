@@ -1,0 +1,7 @@
+// Stand-in for Android's android.graphics.Point: two integer coordinates.
+package android.graphics;
+
+public class Point {
+    public int x;
+    public int y;
+}

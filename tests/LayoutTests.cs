@@ -1,0 +1,44 @@
+using Android.App;
+using Android.Content;
+using Android.Views;
+using Com.Valleren.Materialripple;
+using Xunit;
+
+namespace MaterialRipple.Tests
+{
+	public class LayoutTests {
+		static Context Context {
+			get { return Application.Context; }
+		}
+
+		// Job 2: a layout made in code keeps its one child and refuses a second.
+		[Fact]
+		public void KeepsOneChildAndRefusesASecond ()
+		{
+			var layout = new MaterialRippleLayout (Context);
+			var child = new View (Context);
+			layout.AddView (child);
+
+			Assert.Same (child, layout.ChildView);
+			Assert.Same (layout, child.Parent);
+			var refused = Assert.Throws<Java.Lang.Throwable> (() => layout.AddView (new View (Context)));
+			Assert.Contains ("java.lang.IllegalStateException", refused.Message);
+		}
+
+		class ManagedRippleLayout : MaterialRippleLayout {
+			public ManagedRippleLayout (Context context) : base (context) {}
+		}
+
+		// Job 7: a managed subclass is created through the subclass path and reaches Java through
+		// the binding's nonvirtual calls.
+		[Fact]
+		public void ManagedSubclassReachesJava ()
+		{
+			var layout = new ManagedRippleLayout (Context);
+			var child = new View (Context);
+			layout.AddView (child);
+
+			Assert.Same (child, layout.ChildView);
+		}
+	}
+}
