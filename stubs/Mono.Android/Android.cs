@@ -46,6 +46,30 @@ namespace Android.Util
 	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
 	public interface IAttributeSet : IJavaObject {
 	}
+
+	[Register ("android/util/AttributeSet", DoNotGenerateAcw=true)]
+	sealed class IAttributeSetInvoker : Java.Lang.Object, IAttributeSet {
+		IAttributeSetInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	public static class Xml {
+		static IntPtr java_class_handle;
+
+		/// <summary>
+		/// The attributes of one XML element, given as its text (Android takes a parser instead).
+		/// </summary>
+		public static unsafe IAttributeSet AsAttributeSet (string element)
+		{
+			IntPtr jclass = JNIEnv.FindClass ("android/util/Xml", ref java_class_handle);
+			IntPtr text = JNIEnv.NewString (element);
+			try {
+				JValue* __args = stackalloc JValue [] { new JValue (text) };
+				return Java.Lang.Object.GetObject<IAttributeSetInvoker> (JNIEnv.CallStaticObjectMethod (jclass, JNIEnv.GetStaticMethodID (jclass, "asAttributeSet", "(Ljava/lang/String;)Landroid/util/AttributeSet;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (text);
+			}
+		}
+	}
 }
 
 namespace Android.Views
@@ -85,6 +109,12 @@ namespace Android.Views
 			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "addView", "(Landroid/view/View;)V"), __args);
 		}
 
+		public unsafe int IndexOfChild (View child)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (child) };
+			return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "indexOfChild", "(Landroid/view/View;)I"), __args);
+		}
+
 		public virtual unsafe void AddView (View child, int index, LayoutParams @params)
 		{
 			JValue* __args = stackalloc JValue [] { new JValue (child), new JValue (index), new JValue (@params) };
@@ -93,7 +123,20 @@ namespace Android.Views
 
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw=true)]
 		public class LayoutParams : Java.Lang.Object {
+			internal static new IntPtr java_class_handle;
+			internal static new IntPtr class_ref {
+				get { return JNIEnv.FindClass ("android/view/ViewGroup$LayoutParams", ref java_class_handle); }
+			}
+
+			public const int MatchParent = -1;
+
 			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			public unsafe LayoutParams (int width, int height) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				JValue* __args = stackalloc JValue [] { new JValue (width), new JValue (height) };
+				Create (class_ref, "(II)V", __args);
+			}
 		}
 	}
 

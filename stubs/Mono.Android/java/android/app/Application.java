@@ -3,8 +3,16 @@
 package android.app;
 
 import android.content.Context;
+import android.content.res.Resources;
 
 public class Application extends Context {
+    private final Resources resources = new Resources();
+
     public Application() {
+    }
+
+    @Override
+    public Resources getResources() {
+        return resources;
     }
 }

@@ -28,4 +28,8 @@ public class View {
     public void setLayoutParams(ViewGroup.LayoutParams params) {
         layoutParams = params;
     }
+
+    /** Asks for a redraw; nothing is queued here, the host draws a frame when it wants one. */
+    public void invalidate() {
+    }
 }

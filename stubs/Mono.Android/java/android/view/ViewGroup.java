@@ -25,6 +25,16 @@ public abstract class ViewGroup extends View implements ViewParent {
         children.add(index < 0 ? children.size() : index, child);
     }
 
+    public void removeView(View view) {
+        if (children.remove(view)) {
+            view.parent = null;
+        }
+    }
+
+    public int indexOfChild(View child) {
+        return children.indexOf(child);
+    }
+
     public static class LayoutParams {
         public static final int MATCH_PARENT = -1;
         public static final int WRAP_CONTENT = -2;
