@@ -2,6 +2,8 @@
 // would have, calls the binding and prints what each job returned.
 using System;
 using Android.App;
+using Android.Graphics;
+using Android.OS;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -41,5 +43,51 @@ class Program
 		Console.WriteLine ("After SetDefaultRippleAlpha (100): RippleAlpha " + declared.RippleAlpha);
 		declared.SetRippleAlpha (new Java.Lang.Integer (30));
 		Console.WriteLine ("After SetRippleAlpha (30): RippleAlpha " + declared.RippleAlpha);
+
+		// Job 5: a ripple played from a point, drawn half way and at the end.
+		var played = new MaterialRippleLayout (context);
+		played.AddView (new View (context));
+		played.Layout (0, 0, 200, 100);
+		played.PerformRipple (new Point (20, 10));
+		SystemClock.Sleep (175);
+		Console.WriteLine ("Frame half way:\n" + Frame (played));
+		SystemClock.Sleep (175 + 75);
+		Console.WriteLine ("Frame at the end:\n" + Frame (played));
+
+		// Job 6: a tap on a wrapped check box, and on an item of a list.
+		var screen = new FrameLayout (context);
+		var box = new CheckBox (context);
+		screen.AddView (box);
+		MaterialRippleLayout.On (box).Create ();
+		screen.Layout (0, 0, 200, 100);
+		Console.WriteLine ("Check box checked before the tap: " + box.Checked);
+		Tap (screen, 20, 10);
+		SystemClock.Sleep (350);
+		Console.WriteLine ("Check box checked after the tap: " + box.Checked);
+
+		var list = new ListView (context) { ChoiceMode = ChoiceMode.Single };
+		var first = new View (context);
+		var second = new View (context);
+		list.AddView (first);
+		list.AddView (second);
+		var item = MaterialRippleLayout.On (second).RippleInAdapter (true).Create ();
+		first.Layout (0, 0, 200, 50);
+		item.Layout (0, 50, 200, 100);
+		Tap (list, 20, 60);
+		SystemClock.Sleep (350);
+		Console.WriteLine ("List's checked position after a tap on item 1: " + list.CheckedItemPosition);
+	}
+
+	static string Frame (View view)
+	{
+		var canvas = new Canvas ();
+		view.Draw (canvas);
+		return canvas.ToString ();
+	}
+
+	static void Tap (View view, int x, int y)
+	{
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, x, y, 0));
+		view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, x, y, 0));
 	}
 }

@@ -1,5 +1,7 @@
 using Android.App;
 using Android.Content;
+using Android.Graphics;
+using Android.OS;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -31,6 +33,64 @@ namespace MaterialRipple.Tests
 			Assert.Same (view, layout.ChildView);
 			Assert.Same (layout, view.Parent);
 			Assert.Equal (127, layout.RippleAlpha);
+		}
+
+		// Shows the settings that both tests below give: blue, 10 dp across, a half-green background,
+		// corners of 6 px, overlay, hover, no delay click, persistent, 100 ms.
+		static void AssertSettingsShow (MaterialRippleLayout layout, CheckBox box)
+		{
+			layout.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, 5, 5, 0));
+			var canvas = new Canvas ();
+			layout.Draw (canvas);
+			Assert.Equal ("clipPath roundRect 0.0,0.0,40.0,20.0 radius 6.0,6.0\ndrawColor #8000FF00\nMaterialRippleLayout 0,0,40,20\nCheckBox 0,0,40,20\ndrawCircle 5.0,5.0 radius 10.0 #330000FF", canvas.ToString ());
+
+			layout.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, 5, 5, 0));
+			Assert.True (box.Checked);
+			SystemClock.Sleep (100 + 75);
+			canvas = new Canvas ();
+			layout.Draw (canvas);
+			Assert.EndsWith ("drawCircle 5.0,5.0 radius 38.1 #330000FF", canvas.ToString ());
+		}
+
+		// Each builder setting reaches the layout; the diameter is given in dp.
+		[Fact]
+		public void BuilderSettingsReachLayout ()
+		{
+			var parent = new FrameLayout (Context);
+			var box = new CheckBox (Context);
+			parent.AddView (box);
+			var layout = MaterialRippleLayout.On (box)
+				.RippleColor (unchecked ((int) 0xFF0000FF))
+				.RippleDiameterDp (10)
+				.RippleBackground (unchecked ((int) 0x8000FF00))
+				.RippleRoundedCorners (6)
+				.RippleOverlay (true)
+				.RippleHover (true)
+				.RippleDelayClick (false)
+				.RipplePersistent (true)
+				.RippleDuration (100)
+				.RippleFadeDuration (50)
+				.RippleInAdapter (false)
+				.Create ();
+			parent.Layout (0, 0, 40, 20);
+
+			AssertSettingsShow (layout, box);
+		}
+
+		// Each attribute reaches the layout: colours as #RRGGBB (opaque) or #AARRGGBB, the diameter
+		// in dp, the corners in pixels.
+		[Fact]
+		public void AttributesReachLayout ()
+		{
+			var layout = new MaterialRippleLayout (Context, Xml.AsAttributeSet ("<MaterialRippleLayout " + Namespaces
+					+ " app:rippleColor=\"#0000FF\" app:rippleDiameter=\"10\" app:rippleBackground=\"#8000FF00\" app:rippleRoundedCorners=\"6\""
+					+ " app:rippleOverlay=\"true\" app:rippleHover=\"true\" app:rippleDelayClick=\"false\" app:ripplePersistent=\"true\" app:rippleDuration=\"100\""
+					+ " app:rippleFadeDuration=\"50\" app:rippleInAdapter=\"false\"/>"));
+			var box = new CheckBox (Context);
+			layout.AddView (box);
+			layout.Layout (0, 0, 40, 20);
+
+			AssertSettingsShow (layout, box);
 		}
 
 		// Job 3: a setting comes from the app-namespace attribute named like its setter; one that is

@@ -3,6 +3,7 @@
 // the binding and a host program use are here; the rest of the Android API is left out.
 using System;
 using Android.Content;
+using Android.Graphics;
 using Android.Runtime;
 using Android.Views;
 
@@ -92,6 +93,28 @@ namespace Android.Views
 		public ViewGroup Parent {
 			get { return GetObject<ViewGroup> (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getParent", "()Landroid/view/ViewParent;")), JniHandleOwnership.TransferLocalRef); }
 		}
+
+		public bool Pressed {
+			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "isPressed", "()Z")); }
+		}
+
+		public unsafe void Layout (int l, int t, int r, int b)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (l), new JValue (t), new JValue (r), new JValue (b) };
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "layout", "(IIII)V"), __args);
+		}
+
+		public unsafe void Draw (Canvas canvas)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (canvas) };
+			JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "draw", "(Landroid/graphics/Canvas;)V"), __args);
+		}
+
+		public unsafe bool DispatchTouchEvent (MotionEvent e)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (e) };
+			return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "dispatchTouchEvent", "(Landroid/view/MotionEvent;)Z"), __args);
+		}
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw=true)]
@@ -140,9 +163,26 @@ namespace Android.Views
 		}
 	}
 
+	public enum MotionEventActions {
+		Down = 0,
+		Up = 1,
+		Cancel = 3,
+	}
+
 	[Register ("android/view/MotionEvent", DoNotGenerateAcw=true)]
 	public sealed class MotionEvent : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/view/MotionEvent", ref java_class_handle); }
+		}
+
 		internal MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static unsafe MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (downTime), new JValue (eventTime), new JValue ((int) action), new JValue (x), new JValue (y), new JValue (metaState) };
+			return GetObject<MotionEvent> (JNIEnv.CallStaticObjectMethod (class_ref, JNIEnv.GetStaticMethodID (class_ref, "obtain", "(JJIFFI)Landroid/view/MotionEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
 
@@ -163,12 +203,110 @@ namespace Android.Widget
 			Create (class_ref, "(Landroid/content/Context;)V", __args);
 		}
 	}
+
+	[Register ("android/widget/CheckBox", DoNotGenerateAcw=true)]
+	public class CheckBox : View {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/widget/CheckBox", ref java_class_handle); }
+		}
+
+		protected CheckBox (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe CheckBox (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (context) };
+			Create (class_ref, "(Landroid/content/Context;)V", __args);
+		}
+
+		public bool Checked {
+			get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "isChecked", "()Z")); }
+		}
+	}
+
+	public enum ChoiceMode {
+		None = 0,
+		Single = 1,
+	}
+
+	[Register ("android/widget/ListView", DoNotGenerateAcw=true)]
+	public class ListView : ViewGroup {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/widget/ListView", ref java_class_handle); }
+		}
+
+		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe ListView (Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (context) };
+			Create (class_ref, "(Landroid/content/Context;)V", __args);
+		}
+
+		public unsafe ChoiceMode ChoiceMode {
+			set {
+				JValue* __args = stackalloc JValue [] { new JValue ((int) value) };
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setChoiceMode", "(I)V"), __args);
+			}
+		}
+
+		public int CheckedItemPosition {
+			get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getCheckedItemPosition", "()I")); }
+		}
+	}
 }
 
 namespace Android.Graphics
 {
 	[Register ("android/graphics/Point", DoNotGenerateAcw=true)]
 	public class Point : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/graphics/Point", ref java_class_handle); }
+		}
+
 		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe Point (int x, int y) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JValue* __args = stackalloc JValue [] { new JValue (x), new JValue (y) };
+			Create (class_ref, "(II)V", __args);
+		}
+	}
+
+	/// <summary>
+	/// A canvas that records what is drawn on it; ToString lists the operations, one a line.
+	/// </summary>
+	[Register ("android/graphics/Canvas", DoNotGenerateAcw=true)]
+	public class Canvas : Java.Lang.Object {
+		internal static new IntPtr java_class_handle;
+		internal static new IntPtr class_ref {
+			get { return JNIEnv.FindClass ("android/graphics/Canvas", ref java_class_handle); }
+		}
+
+		protected Canvas (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public unsafe Canvas () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			Create (class_ref, "()V", null);
+		}
+	}
+}
+
+namespace Android.OS
+{
+	public static class SystemClock {
+		static IntPtr java_class_handle;
+
+		/// <summary>
+		/// Moves the device's clock on by ms, stepping every running animation.
+		/// </summary>
+		public static unsafe void Sleep (long ms)
+		{
+			IntPtr jclass = JNIEnv.FindClass ("android/os/SystemClock", ref java_class_handle);
+			JValue* __args = stackalloc JValue [] { new JValue (ms) };
+			JNIEnv.CallStaticVoidMethod (jclass, JNIEnv.GetStaticMethodID (jclass, "sleep", "(J)V"), __args);
+		}
 	}
 }

@@ -1,11 +1,21 @@
 package com.valleren.materialripple;
 
+import android.animation.Animator;
+import android.animation.AnimatorListenerAdapter;
+import android.animation.ObjectAnimator;
 import android.content.Context;
+import android.graphics.Canvas;
 import android.graphics.Color;
+import android.graphics.Paint;
+import android.graphics.Path;
+import android.graphics.Point;
+import android.graphics.RectF;
 import android.util.AttributeSet;
+import android.view.MotionEvent;
 import android.view.View;
 import android.view.ViewGroup;
 import android.view.ViewParent;
+import android.widget.AdapterView;
 import android.widget.FrameLayout;
 import java.util.function.Function;
 
@@ -43,6 +53,13 @@ public class MaterialRippleLayout extends FrameLayout {
     private boolean rippleInAdapter;
     private int rippleBackground;
     private int rippleRoundedCorners;
+
+    private final Paint paint = new Paint();
+    private Point ripplePoint = new Point(0, 0);
+    /** Where the finger rests while hover shows, else null. */
+    private Point hoverPoint;
+    private ObjectAnimator rippleAnimator;
+    private ObjectAnimator fadeAnimator;
 
     public MaterialRippleLayout(Context context) {
         this(context, null);
@@ -100,6 +117,129 @@ public class MaterialRippleLayout extends FrameLayout {
     @SuppressWarnings("unchecked")
     public <T extends View> T getChildView() {
         return (T) childView;
+    }
+
+    /** Plays a ripple from the centre. */
+    public void performRipple() {
+        performRipple(new Point(getWidth() / 2, getHeight() / 2));
+    }
+
+    /** Plays a ripple from the point. */
+    public void performRipple(Point point) {
+        startRipple(point, null);
+    }
+
+    /**
+     * Grows the ripple from the point to the farthest corner over the duration, runs afterGrowth
+     * (where given), then, unless persistent, fades it out.
+     */
+    private void startRipple(Point point, Runnable afterGrowth) {
+        if (rippleAnimator != null) {
+            rippleAnimator.cancel();
+        }
+        if (fadeAnimator != null) {
+            fadeAnimator.cancel();
+        }
+        ripplePoint = new Point(point.x, point.y);
+        rippleAlpha = defaultRippleAlpha;
+        float farthestX = Math.max(point.x, getWidth() - point.x);
+        float farthestY = Math.max(point.y, getHeight() - point.y);
+        rippleAnimator = ObjectAnimator.ofFloat(this, "radius", 0, (float) Math.hypot(farthestX, farthestY)).setDuration(rippleDuration);
+        rippleAnimator.addListener(new AnimatorListenerAdapter() {
+            @Override
+            public void onAnimationEnd(Animator animation) {
+                if (afterGrowth != null) {
+                    afterGrowth.run();
+                }
+                if (!ripplePersistent) {
+                    fadeRipple();
+                }
+            }
+        });
+        rippleAnimator.start();
+    }
+
+    private void fadeRipple() {
+        fadeAnimator = ObjectAnimator.ofInt(this, "rippleAlpha", rippleAlpha, 0).setDuration(rippleFadeDuration);
+        fadeAnimator.addListener(new AnimatorListenerAdapter() {
+            @Override
+            public void onAnimationEnd(Animator animation) {
+                setRadius(0);
+                setRippleAlpha(defaultRippleAlpha);
+            }
+        });
+        fadeAnimator.start();
+    }
+
+    @Override
+    public void draw(Canvas canvas) {
+        if (rippleRoundedCorners > 0) {
+            Path clip = new Path();
+            clip.addRoundRect(new RectF(0, 0, getWidth(), getHeight()), rippleRoundedCorners, rippleRoundedCorners, Path.Direction.CW);
+            canvas.clipPath(clip);
+        }
+        if (rippleBackground != 0) {
+            canvas.drawColor(rippleBackground);
+        }
+        if (rippleOverlay) {
+            super.draw(canvas);
+            drawRipple(canvas);
+        } else {
+            drawRipple(canvas);
+            super.draw(canvas);
+        }
+    }
+
+    private void drawRipple(Canvas canvas) {
+        paint.setColor(rippleColor);
+        paint.setAlpha(rippleAlpha);
+        if (hoverPoint != null) {
+            canvas.drawCircle(hoverPoint.x, hoverPoint.y, rippleDiameter / 2f, paint);
+        }
+        if (radius > 0) {
+            canvas.drawCircle(ripplePoint.x, ripplePoint.y, radius, paint);
+        }
+    }
+
+    /** The layout takes every touch meant for its child. */
+    @Override
+    public boolean onInterceptTouchEvent(MotionEvent event) {
+        return true;
+    }
+
+    @Override
+    public boolean onTouchEvent(MotionEvent event) {
+        switch (event.getAction()) {
+            case MotionEvent.ACTION_DOWN:
+                new PressedEvent(event).run();
+                break;
+            case MotionEvent.ACTION_UP:
+                releaseChild();
+                PerformClickEvent click = new PerformClickEvent();
+                startRipple(new Point((int) event.getX(), (int) event.getY()), rippleDelayClick ? click : null);
+                if (!rippleDelayClick) {
+                    click.run();
+                }
+                break;
+            case MotionEvent.ACTION_CANCEL:
+                releaseChild();
+                break;
+        }
+        return true;
+    }
+
+    private void releaseChild() {
+        childView.setPressed(false);
+        hoverPoint = null;
+        invalidate();
+    }
+
+    private AdapterView findAdapterView() {
+        ViewParent parent = getParent();
+        while (parent != null && !(parent instanceof AdapterView)) {
+            parent = parent.getParent();
+        }
+        return (AdapterView) parent;
     }
 
     public void setRippleColor(int rippleColor) {
@@ -175,6 +315,44 @@ public class MaterialRippleLayout extends FrameLayout {
     public void setRippleRoundedCorners(int rippleRoundedCorners) {
         this.rippleRoundedCorners = rippleRoundedCorners;
         invalidate();
+    }
+
+    /** Presses the child and, with hover on, shows a circle of half the diameter where the finger rests. */
+    public final class PressedEvent implements Runnable {
+        private final Point point;
+
+        public PressedEvent(MotionEvent event) {
+            point = new Point((int) event.getX(), (int) event.getY());
+        }
+
+        @Override
+        public void run() {
+            childView.setPressed(true);
+            if (rippleHover) {
+                hoverPoint = point;
+                invalidate();
+            }
+        }
+    }
+
+    /**
+     * Clicks the child; with in adapter on, asks the nearest enclosing AdapterView for an item click
+     * at this layout's position instead.
+     */
+    public class PerformClickEvent implements Runnable {
+        PerformClickEvent() {
+        }
+
+        @Override
+        public void run() {
+            AdapterView adapterView = rippleInAdapter ? findAdapterView() : null;
+            if (adapterView != null) {
+                int position = adapterView.getPositionForView(MaterialRippleLayout.this);
+                adapterView.performItemClick(MaterialRippleLayout.this, position, adapterView.getItemIdAtPosition(position));
+            } else {
+                childView.performClick();
+            }
+        }
     }
 
     /**

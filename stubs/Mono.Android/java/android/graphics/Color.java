@@ -13,4 +13,9 @@ public class Color {
         }
         throw new IllegalArgumentException("Unknown color: " + colorString);
     }
+
+    /** The colour as #AARRGGBB; the recording canvas writes colours so. */
+    static String format(int color) {
+        return String.format("#%08X", color);
+    }
 }

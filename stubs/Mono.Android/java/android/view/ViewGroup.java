@@ -1,9 +1,10 @@
 // Stand-in for Android's android.view.ViewGroup on a device: a view holding child views. Every addView
-// form goes through addView(View, int, LayoutParams), as on Android. Leaves out measuring and
-// animations.
+// form goes through addView(View, int, LayoutParams), as on Android; a touch goes to the child under
+// its point unless the group intercepts it. Leaves out measuring, touch targets and animations.
 package android.view;
 
 import android.content.Context;
+import android.graphics.Canvas;
 import java.util.ArrayList;
 import java.util.List;
 
@@ -33,6 +34,41 @@ public abstract class ViewGroup extends View implements ViewParent {
 
     public int indexOfChild(View child) {
         return children.indexOf(child);
+    }
+
+    public int getChildCount() {
+        return children.size();
+    }
+
+    public View getChildAt(int index) {
+        return children.get(index);
+    }
+
+    public boolean onInterceptTouchEvent(MotionEvent event) {
+        return false;
+    }
+
+    @Override
+    public boolean dispatchTouchEvent(MotionEvent event) {
+        if (!onInterceptTouchEvent(event)) {
+            for (int i = children.size() - 1; i >= 0; i--) {
+                View child = children.get(i);
+                float x = event.getX() - child.getLeft();
+                float y = event.getY() - child.getTop();
+                if (x >= 0 && y >= 0 && x < child.getWidth() && y < child.getHeight()
+                        && child.dispatchTouchEvent(MotionEvent.obtain(0, 0, event.getAction(), x, y, 0))) {
+                    return true;
+                }
+            }
+        }
+        return onTouchEvent(event);
+    }
+
+    @Override
+    protected void dispatchDraw(Canvas canvas) {
+        for (View child : children) {
+            child.draw(canvas);
+        }
     }
 
     public static class LayoutParams {
