@@ -3,7 +3,6 @@
 // out the Android runtime itself, Java callable wrappers (so Java never calls back into C#), type
 // maps, and every member nothing here calls.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;

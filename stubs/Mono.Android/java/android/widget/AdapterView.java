@@ -5,9 +5,10 @@ package android.widget;
 
 import android.content.Context;
 import android.view.View;
+import android.view.ViewGroup;
 import android.view.ViewParent;
 
-public abstract class AdapterView extends android.view.ViewGroup {
+public abstract class AdapterView extends ViewGroup {
     public static final int INVALID_POSITION = -1;
 
     public AdapterView(Context context) {
