@@ -20,7 +20,7 @@ namespace MaterialRipple.Tests
 			get { return Application.Context; }
 		}
 
-		static string [] Frame (View view)
+		internal static string [] Frame (View view)
 		{
 			var canvas = new Canvas ();
 			view.Draw (canvas);

@@ -1,6 +1,6 @@
+using System.Linq;
 using Android.App;
 using Android.Content;
-using Android.Graphics;
 using Android.OS;
 using Android.Util;
 using Android.Views;
@@ -40,16 +40,18 @@ namespace MaterialRipple.Tests
 		static void AssertSettingsShow (MaterialRippleLayout layout, CheckBox box)
 		{
 			layout.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, 5, 5, 0));
-			var canvas = new Canvas ();
-			layout.Draw (canvas);
-			Assert.Equal ("clipPath roundRect 0.0,0.0,40.0,20.0 radius 6.0,6.0\ndrawColor #8000FF00\nMaterialRippleLayout 0,0,40,20\nCheckBox 0,0,40,20\ndrawCircle 5.0,5.0 radius 10.0 #330000FF", canvas.ToString ());
+			Assert.Equal (new [] {
+				"clipPath roundRect 0.0,0.0,40.0,20.0 radius 6.0,6.0",
+				"drawColor #8000FF00",
+				"MaterialRippleLayout 0,0,40,20",
+				"CheckBox 0,0,40,20",
+				"drawCircle 5.0,5.0 radius 10.0 #330000FF",
+			}, RippleTests.Frame (layout));
 
 			layout.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, 5, 5, 0));
 			Assert.True (box.Checked);
 			SystemClock.Sleep (100 + 75);
-			canvas = new Canvas ();
-			layout.Draw (canvas);
-			Assert.EndsWith ("drawCircle 5.0,5.0 radius 38.1 #330000FF", canvas.ToString ());
+			Assert.Equal ("drawCircle 5.0,5.0 radius 38.1 #330000FF", RippleTests.Frame (layout).Last ());
 		}
 
 		// Each builder setting reaches the layout; the diameter is given in dp.
