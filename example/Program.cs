@@ -2,6 +2,7 @@
 // would have, calls the binding and prints what each job returned.
 using System;
 using Android.App;
+using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Util;
@@ -76,6 +77,14 @@ class Program
 		Tap (list, 20, 60);
 		SystemClock.Sleep (350);
 		Console.WriteLine ("List's checked position after a tap on item 1: " + list.CheckedItemPosition);
+
+		// Job 7: a C# subclass whose override of PerformRipple (Point) Java reaches from performRipple ().
+		var extended = new CentredLayout (context);
+		extended.AddView (new View (context));
+		extended.Layout (0, 0, 200, 100);
+		extended.PerformRipple ();
+		SystemClock.Sleep (175);
+		Console.WriteLine ("Frame of the subclass half way:\n" + Frame (extended));
 	}
 
 	static string Frame (View view)
@@ -89,5 +98,16 @@ class Program
 	{
 		view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, x, y, 0));
 		view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, x, y, 0));
+	}
+}
+
+class CentredLayout : MaterialRippleLayout
+{
+	public CentredLayout (Context context) : base (context) {}
+
+	public override void PerformRipple (Point p0)
+	{
+		Console.WriteLine ("Override reached from Java with " + p0);
+		base.PerformRipple (p0);
 	}
 }

@@ -24,21 +24,5 @@ namespace MaterialRipple.Tests
 			var refused = Assert.Throws<Java.Lang.Throwable> (() => layout.AddView (new View (Context)));
 			Assert.Contains ("java.lang.IllegalStateException", refused.Message);
 		}
-
-		class ManagedRippleLayout : MaterialRippleLayout {
-			public ManagedRippleLayout (Context context) : base (context) {}
-		}
-
-		// Job 7: a managed subclass is created through the subclass path and reaches Java through
-		// the binding's nonvirtual calls.
-		[Fact]
-		public void ManagedSubclassReachesJava ()
-		{
-			var layout = new ManagedRippleLayout (Context);
-			var child = new View (Context);
-			layout.AddView (child);
-
-			Assert.Same (child, layout.ChildView);
-		}
 	}
 }

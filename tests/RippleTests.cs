@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -46,6 +47,34 @@ namespace MaterialRipple.Tests
 		{
 			view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Down, x, y, 0));
 			view.DispatchTouchEvent (MotionEvent.Obtain (0, 0, MotionEventActions.Up, x, y, 0));
+		}
+
+		class RecordingLayout : MaterialRippleLayout {
+			public readonly List<string> Points = new List<string> ();
+
+			public RecordingLayout (Context context) : base (context) {}
+
+			public override void PerformRipple (Point p0)
+			{
+				Points.Add (p0.ToString ());
+				base.PerformRipple (p0);
+			}
+		}
+
+		// Job 7: Java's performRipple () reaches a C# override of PerformRipple (Point) through the
+		// subclass's callable wrapper, once, and its base call plays the ripple in Java. (An exception
+		// thrown inside the override would end the process, so the checks stay outside it.)
+		[Fact]
+		public void JavaReachesManagedOverride ()
+		{
+			var layout = new RecordingLayout (Context);
+			layout.AddView (new View (Context));
+			layout.Layout (0, 0, 200, 100);
+
+			layout.PerformRipple ();
+			SystemClock.Sleep (175);
+			Assert.Equal (new [] { "Point(100, 50)" }, layout.Points);
+			Assert.InRange (Assert.Single (Circles (Frame (layout), 100, 50)), 1f, 111f);
 		}
 
 		// Job 5: a ripple played from a point grows over the duration towards the farthest corner,

@@ -1,10 +1,13 @@
 // Stand-in for Xamarin.Android's Android.Runtime (Mono.Android.dll): the members the binding and the
-// host calls use, working over a real JVM that is created inside this process through JNI. It leaves
-// out the Android runtime itself, Java callable wrappers (so Java never calls back into C#), type
-// maps, and every member nothing here calls.
+// host calls use, working over a real JVM that is created inside this process through JNI, with a Java
+// callable wrapper made for each managed subclass when it is first created. It leaves out the Android
+// runtime itself, managed exceptions crossing into Java, type maps, and every member nothing here
+// calls.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -40,11 +43,38 @@ namespace Android.Runtime
 	}
 
 	public static class JNINativeWrapper {
-		// On a device this wraps the delegate so that managed exceptions cross into Java; nothing
-		// calls these delegates here, so the delegate itself is handed back.
+		static ModuleBuilder module;
+		static readonly Dictionary<string, Type> delegate_types = new Dictionary<string, Type> ();
+
+		// Makes a handler callable from native code. .NET hands out no function pointer for a generic
+		// delegate, so the handler's method is bound to a non-generic delegate type of the same
+		// signature, in which each bool crosses as one byte, a JNI jboolean. On a device this also
+		// lets managed exceptions cross into Java; here one thrown in a handler ends the process.
 		public static Delegate CreateDelegate (Delegate dlg)
 		{
-			return dlg;
+			MethodInfo invoke = dlg.GetType ().GetMethod ("Invoke");
+			Type [] parameters = Array.ConvertAll (invoke.GetParameters (), p => p.ParameterType);
+			string signature = invoke.ReturnType + " (" + string.Join<Type> (", ", parameters) + ")";
+			lock (delegate_types) {
+				if (!delegate_types.TryGetValue (signature, out Type type)) {
+					module ??= AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JNINativeDelegates"), AssemblyBuilderAccess.Run).DefineDynamicModule ("JNINativeDelegates");
+					TypeBuilder builder = module.DefineType ("JNINativeDelegate" + delegate_types.Count, TypeAttributes.Public | TypeAttributes.Sealed, typeof (MulticastDelegate));
+					builder.DefineConstructor (MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.SpecialName | MethodAttributes.RTSpecialName,
+							CallingConventions.Standard, new [] { typeof (object), typeof (IntPtr) }).SetImplementationFlags (MethodImplAttributes.Runtime);
+					MethodBuilder method = builder.DefineMethod ("Invoke", MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.NewSlot | MethodAttributes.Virtual,
+							invoke.ReturnType, parameters);
+					method.SetImplementationFlags (MethodImplAttributes.Runtime);
+					// Position 0 is the return value.
+					for (int i = 0; i <= parameters.Length; i++) {
+						if ((i == 0 ? invoke.ReturnType : parameters [i - 1]) == typeof (bool))
+							method.DefineParameter (i, ParameterAttributes.HasFieldMarshal, null).SetCustomAttribute (new CustomAttributeBuilder (
+									typeof (MarshalAsAttribute).GetConstructor (new [] { typeof (UnmanagedType) }), new object [] { UnmanagedType.U1 }));
+					}
+					type = builder.CreateType ();
+					delegate_types [signature] = type;
+				}
+				return Delegate.CreateDelegate (type, dlg.Target, dlg.Method);
+			}
 		}
 	}
 
@@ -70,12 +100,13 @@ namespace Android.Runtime
 	public static unsafe class JNIEnv {
 		// Indices into the JNI function table, from the JDK's include/jni.h.
 		const int FindClassIndex = 6, ExceptionOccurredIndex = 15, ExceptionClearIndex = 17;
-		const int NewGlobalRefIndex = 21, DeleteLocalRefIndex = 23, IsSameObjectIndex = 24, NewLocalRefIndex = 25;
+		const int PushLocalFrameIndex = 19, PopLocalFrameIndex = 20, NewGlobalRefIndex = 21, DeleteLocalRefIndex = 23, IsSameObjectIndex = 24, NewLocalRefIndex = 25;
 		const int AllocObjectIndex = 27, GetObjectClassIndex = 31, GetMethodIDIndex = 33;
 		const int CallObjectMethodAIndex = 36, CallBooleanMethodAIndex = 39, CallIntMethodAIndex = 51, CallVoidMethodAIndex = 63;
 		const int CallNonvirtualObjectMethodAIndex = 66, CallNonvirtualIntMethodAIndex = 81, CallNonvirtualVoidMethodAIndex = 93;
 		const int GetStaticMethodIDIndex = 113, CallStaticObjectMethodAIndex = 116, CallStaticVoidMethodAIndex = 143;
 		const int NewStringIndex = 163, GetStringLengthIndex = 164, GetStringCharsIndex = 165, ReleaseStringCharsIndex = 166;
+		const int NewObjectArrayIndex = 172, SetObjectArrayElementIndex = 174, RegisterNativesIndex = 215;
 		// Indices into the invocation interface (JavaVM) table.
 		const int GetEnvIndex = 6, AttachCurrentThreadAsDaemonIndex = 7;
 		const int JNI_VERSION_1_8 = 0x00010008;
@@ -275,8 +306,8 @@ namespace Android.Runtime
 			return MethodID (GetStaticMethodIDIndex, kls, name, signature);
 		}
 
-		// The Java class bound by the nearest type in the base chain that carries [Register]; a
-		// managed subclass gets no Java class of its own here.
+		// The Java class bound by the nearest type in the base chain that carries [Register], which a
+		// managed subclass's callable wrapper extends.
 		public static string GetJniName (Type type)
 		{
 			for (; type != null; type = type.BaseType) {
@@ -295,13 +326,66 @@ namespace Android.Runtime
 			return instance;
 		}
 
+		// Allocates an instance of the managed subclass's callable wrapper.
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
 		{
-			IntPtr jclass = FindClass (GetJniName (type));
-			try {
-				return StartCreateInstance (jclass, IntPtr.Zero, constructorParameters);
-			} finally {
-				DeleteLocalRef (jclass);
+			return StartCreateInstance (CallableWrapper (type), IntPtr.Zero, constructorParameters);
+		}
+
+		[StructLayout (LayoutKind.Sequential)]
+		struct JNINativeMethod {
+			public byte* name;
+			public byte* signature;
+			public IntPtr fnPtr;
+		}
+
+		static readonly Dictionary<Type, IntPtr> callable_wrappers = new Dictionary<Type, IntPtr> ();
+
+		// The Java class of a managed subclass, made the first time it is asked for and kept: it
+		// extends the class GetJniName names, and overrides each member the subclass overrides whose
+		// base declaration carries [Register] with a connector; each override calls its native n_
+		// method, bound here to the handler the connector returns.
+		static IntPtr CallableWrapper (Type type)
+		{
+			lock (callable_wrappers) {
+				if (callable_wrappers.TryGetValue (type, out IntPtr wrapper))
+					return wrapper;
+				var overrides = new Dictionary<string, (RegisterAttribute register, MethodInfo declaration)> ();
+				for (Type t = type; t.GetCustomAttribute<RegisterAttribute> (false) == null; t = t.BaseType) {
+					foreach (MethodInfo method in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
+						MethodInfo declaration = method.GetBaseDefinition ();
+						var register = declaration.GetCustomAttribute<RegisterAttribute> (false);
+						if (!string.IsNullOrEmpty (register?.Connector))
+							overrides.TryAdd (register.Name + register.Signature, (register, declaration));
+					}
+				}
+
+				IntPtr e = Env;
+				// Every local reference made here goes when the frame is popped.
+				((delegate* unmanaged<IntPtr, int, int>) Function (e, PushLocalFrameIndex)) (e, overrides.Count + 8);
+				try {
+					IntPtr generator = FindClass ("mono/android/CallableWrappers");
+					IntPtr members = ((delegate* unmanaged<IntPtr, int, IntPtr, IntPtr, IntPtr>) Function (e, NewObjectArrayIndex)) (e, overrides.Count, FindClass ("java/lang/String"), IntPtr.Zero);
+					CheckException (e);
+					int index = 0;
+					foreach (string member in overrides.Keys)
+						((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr, void>) Function (e, SetObjectArrayElementIndex)) (e, members, index++, NewString (member));
+					JValue* args = stackalloc JValue [] { new JValue (NewString (type.FullName.Replace ('+', '_'))), new JValue (NewString (GetJniName (type))), new JValue (members) };
+					wrapper = NewGlobalRef (CallStaticObjectMethod (generator, GetStaticMethodID (generator, "generate", "(Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;)Ljava/lang/Class;"), args));
+				} finally {
+					((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Function (e, PopLocalFrameIndex)) (e, IntPtr.Zero);
+				}
+
+				foreach (var (register, declaration) in overrides.Values) {
+					var connector = declaration.DeclaringType.GetMethod (register.Connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+					fixed (byte* name = Encoding.UTF8.GetBytes ("n_" + register.Name + "\0"), signature = Encoding.UTF8.GetBytes (register.Signature + "\0")) {
+						var native = new JNINativeMethod { name = name, signature = signature, fnPtr = Marshal.GetFunctionPointerForDelegate ((Delegate) connector.Invoke (null, null)) };
+						((delegate* unmanaged<IntPtr, IntPtr, JNINativeMethod*, int, int>) Function (e, RegisterNativesIndex)) (e, wrapper, &native, 1);
+					}
+					CheckException (e);
+				}
+				callable_wrappers [type] = wrapper;
+				return wrapper;
 			}
 		}
 

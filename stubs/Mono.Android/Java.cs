@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Android's Java.Interop and Java.Lang types (Mono.Android.dll): managed peers of
 // Java objects held through JNI global references. It leaves out peer disposal, finalizers (a
-// collected peer's global reference is not released), JavaCast and the Java callable wrappers.
+// collected peer's global reference is not released) and JavaCast.
 using System;
 using System.Collections.Generic;
 using System.Reflection;

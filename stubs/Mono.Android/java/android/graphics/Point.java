@@ -9,4 +9,9 @@ public class Point {
         this.x = x;
         this.y = y;
     }
+
+    @Override
+    public String toString() {
+        return "Point(" + x + ", " + y + ")";
+    }
 }
