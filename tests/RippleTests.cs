@@ -164,6 +164,13 @@ namespace MaterialRipple.Tests
 			Assert.False (box.Checked);
 			SystemClock.Sleep (350);
 			Assert.True (box.Checked);
+
+			// A second tap while the first ripple grows clicks for the first at once, then for itself.
+			Tap (parent, 20, 10);
+			Tap (parent, 20, 10);
+			Assert.False (box.Checked);
+			SystemClock.Sleep (350);
+			Assert.True (box.Checked);
 		}
 
 		// Without delay click the child is clicked at once; a cancelled touch unpresses it, clears

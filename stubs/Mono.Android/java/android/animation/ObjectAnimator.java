@@ -1,7 +1,7 @@
 // Stand-in for Android's android.animation.ObjectAnimator: moves a property of its target linearly
 // from its first value to its last, through the target's public setter named after the property, as
-// SystemClock.sleep moves the clock on; at the end it calls onAnimationEnd. cancel stops it without
-// calling its listeners. Leaves out interpolators, repeats, delays and the frame scheduler.
+// SystemClock.sleep moves the clock on; at the end, or when cancelled while running, it calls
+// onAnimationEnd. Leaves out interpolators, repeats, delays and the frame scheduler.
 package android.animation;
 
 import android.os.SystemClock;
@@ -59,9 +59,14 @@ public final class ObjectAnimator extends Animator {
         animate(0);
     }
 
+    /** Stops a running animator where it is and, as on Android, calls onAnimationEnd. */
     @Override
     public void cancel() {
-        running.remove(this);
+        if (running.remove(this)) {
+            for (AnimatorListener listener : new ArrayList<>(getListeners())) {
+                listener.onAnimationEnd(this);
+            }
+        }
     }
 
     /** Steps every running animator to the clock's time; those that reach their end end. */
