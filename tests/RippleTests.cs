@@ -51,6 +51,7 @@ namespace MaterialRipple.Tests
 
 		class RecordingLayout : MaterialRippleLayout {
 			public readonly List<string> Points = new List<string> ();
+			public readonly List<float> Radii = new List<float> ();
 
 			public RecordingLayout (Context context) : base (context) {}
 
@@ -59,6 +60,21 @@ namespace MaterialRipple.Tests
 				Points.Add (p0.ToString ());
 				base.PerformRipple (p0);
 			}
+
+			public override void SetRadius (float p0)
+			{
+				Radii.Add (p0);
+				base.SetRadius (p0);
+			}
+		}
+
+		// Once this returns, only Java holds the layout that plays the ripple.
+		static void PlayRippleUnheld (View child)
+		{
+			var layout = new RecordingLayout (Context);
+			layout.AddView (child);
+			layout.Layout (0, 0, 200, 100);
+			layout.PerformRipple ();
 		}
 
 		// Job 7: Java's performRipple () reaches a C# override of PerformRipple (Point) through the
@@ -75,6 +91,14 @@ namespace MaterialRipple.Tests
 			SystemClock.Sleep (175);
 			Assert.Equal (new [] { "Point(100, 50)" }, layout.Points);
 			Assert.InRange (Assert.Single (Circles (Frame (layout), 100, 50)), 1f, 111f);
+
+			// Held by Java alone, a subclass still gets the animator's setRadius calls.
+			var child = new View (Context);
+			PlayRippleUnheld (child);
+			System.GC.Collect ();
+			System.GC.WaitForPendingFinalizers ();
+			SystemClock.Sleep (175);
+			Assert.Contains (((RecordingLayout) child.Parent).Radii, radius => radius > 0);
 		}
 
 		// Job 5: a ripple played from a point grows over the duration towards the farthest corner,

@@ -31,6 +31,9 @@ namespace Java.Lang
 		// Every peer made in this process, so that GetObject hands back the same peer for the same
 		// Java object.
 		static readonly List<WeakReference<Object>> peers = new List<WeakReference<Object>> ();
+		// Peers of managed subclasses, kept for the whole run: Java calls back into them even when
+		// only Java holds their object, and a device's GC bridge keeps them alive for that.
+		static readonly List<Object> subclass_peers = new List<Object> ();
 
 		IntPtr handle;
 
@@ -58,8 +61,11 @@ namespace Java.Lang
 			handle = JNIEnv.NewGlobalRef (value);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				JNIEnv.DeleteLocalRef (value);
-			lock (peers)
+			lock (peers) {
 				peers.Add (new WeakReference<Object> (this));
+				if (GetType ().GetCustomAttribute<RegisterAttribute> (false) == null)
+					subclass_peers.Add (this);
+			}
 		}
 
 		// Creates the Java object of a host-side wrapper through its constructor, as a generated
