@@ -1,5 +1,5 @@
 // The host's part of an Android app, for this console: it makes the context and views that an app
-// would have, calls the binding and prints what each job returned.
+// would have, calls the binding and prints what each call returned.
 using System;
 using Android.App;
 using Android.Content;
@@ -16,7 +16,7 @@ class Program
 	{
 		var context = Application.Context;
 
-		// Job 2: a layout made in code takes one child and refuses a second.
+		// A layout made in code takes one child and refuses a second.
 		var layout = new MaterialRippleLayout (context);
 		var child = new View (context);
 		layout.AddView (child);
@@ -27,7 +27,7 @@ class Program
 			Console.WriteLine ("Second child refused: " + e.Message);
 		}
 
-		// Job 1: the builder wraps a view, with its settings, where the view was.
+		// The builder wraps a view, with its settings, where the view was.
 		var parent = new FrameLayout (context);
 		parent.AddView (new View (context));
 		var view = new View (context);
@@ -35,17 +35,17 @@ class Program
 		var wrapped = new MaterialRippleLayout.RippleBuilder (view).RippleAlpha (0.5f).Create ();
 		Console.WriteLine ("Wrapped view's layout at index " + parent.IndexOfChild (wrapped) + ", RippleAlpha " + wrapped.RippleAlpha);
 
-		// Job 3: a layout declared with attributes.
+		// A layout declared with attributes.
 		var declared = new MaterialRippleLayout (context, Xml.AsAttributeSet ("<MaterialRippleLayout xmlns:app=\"http://schemas.android.com/apk/res-auto\" app:rippleAlpha=\"0.4\"/>"), 0);
 		Console.WriteLine ("Declared with rippleAlpha 0.4: RippleAlpha " + declared.RippleAlpha);
 
-		// Job 4: the two alpha setters.
+		// The two alpha setters.
 		declared.SetDefaultRippleAlpha (100);
 		Console.WriteLine ("After SetDefaultRippleAlpha (100): RippleAlpha " + declared.RippleAlpha);
 		declared.SetRippleAlpha (new Java.Lang.Integer (30));
 		Console.WriteLine ("After SetRippleAlpha (30): RippleAlpha " + declared.RippleAlpha);
 
-		// Job 5: a ripple played from a point, drawn half way and at the end.
+		// A ripple played from a point, drawn half way and at the end.
 		var played = new MaterialRippleLayout (context);
 		played.AddView (new View (context));
 		played.Layout (0, 0, 200, 100);
@@ -55,7 +55,7 @@ class Program
 		SystemClock.Sleep (175 + 75);
 		Console.WriteLine ("Frame at the end:\n" + Frame (played));
 
-		// Job 6: a tap on a wrapped check box, and on an item of a list.
+		// A tap on a wrapped check box, and on an item of a list.
 		var screen = new FrameLayout (context);
 		var box = new CheckBox (context);
 		screen.AddView (box);
@@ -78,7 +78,7 @@ class Program
 		SystemClock.Sleep (350);
 		Console.WriteLine ("List's checked position after a tap on item 1: " + list.CheckedItemPosition);
 
-		// Job 7: a C# subclass whose override of PerformRipple (Point) Java reaches from performRipple ().
+		// A C# subclass whose override of PerformRipple (Point) Java reaches from performRipple ().
 		var extended = new CentredLayout (context);
 		extended.AddView (new View (context));
 		extended.Layout (0, 0, 200, 100);

@@ -11,7 +11,7 @@ namespace MaterialRipple.Tests
 			get { return Application.Context; }
 		}
 
-		// Job 2: a layout made in code keeps its one child and refuses a second.
+		// A layout made in code keeps its one child and refuses a second.
 		[Fact]
 		public void KeepsOneChildAndRefusesASecond ()
 		{

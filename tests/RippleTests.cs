@@ -77,7 +77,7 @@ namespace MaterialRipple.Tests
 			layout.PerformRipple ();
 		}
 
-		// Job 7: Java's performRipple () reaches a C# override of PerformRipple (Point) through the
+		// Java's performRipple () reaches a C# override of PerformRipple (Point) through the
 		// subclass's callable wrapper, once, and its base call plays the ripple in Java. (An exception
 		// thrown inside the override would end the process, so the checks stay outside it.)
 		[Fact]
@@ -101,7 +101,7 @@ namespace MaterialRipple.Tests
 			Assert.Contains (((RecordingLayout) child.Parent).Radii, radius => radius > 0);
 		}
 
-		// Job 5: a ripple played from a point grows over the duration towards the farthest corner,
+		// A ripple played from a point grows over the duration towards the farthest corner,
 		// then fades out and is gone, its alpha back at the default.
 		[Fact]
 		public void RippleFromPointGrowsThenFades ()
@@ -171,7 +171,7 @@ namespace MaterialRipple.Tests
 			Assert.Equal ("drawColor #8000FF00", frame [1]);
 		}
 
-		// Job 6: a tap on a wrapped check box presses it, then clicks it once the ripple has grown.
+		// A tap on a wrapped check box presses it, then clicks it once the ripple has grown.
 		[Fact]
 		public void TapPressesThenClicksChild ()
 		{

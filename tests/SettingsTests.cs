@@ -17,7 +17,7 @@ namespace MaterialRipple.Tests
 			get { return Application.Context; }
 		}
 
-		// Job 1: the builder wraps a view, with its settings, in the view's place.
+		// The builder wraps a view, with its settings, in the view's place.
 		[Fact]
 		public void BuilderWrapsViewInItsPlace ()
 		{
@@ -95,7 +95,7 @@ namespace MaterialRipple.Tests
 			AssertSettingsShow (layout, box);
 		}
 
-		// Job 3: a setting comes from the app-namespace attribute named like its setter; one that is
+		// A setting comes from the app-namespace attribute named like its setter; one that is
 		// missing there keeps the default.
 		[Fact]
 		public void AttributesInAppNamespaceSetTheLayout ()
@@ -107,7 +107,7 @@ namespace MaterialRipple.Tests
 			Assert.Equal (51, elsewhere.RippleAlpha);
 		}
 
-		// Job 4: the default alpha sets the current one too; the current one alone then changes.
+		// The default alpha sets the current one too; the current one alone then changes.
 		[Fact]
 		public void AlphaSettersChangeRippleAlpha ()
 		{
