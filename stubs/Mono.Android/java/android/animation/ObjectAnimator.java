@@ -63,9 +63,7 @@ public final class ObjectAnimator extends Animator {
     @Override
     public void cancel() {
         if (running.remove(this)) {
-            for (AnimatorListener listener : new ArrayList<>(getListeners())) {
-                listener.onAnimationEnd(this);
-            }
+            notifyEnd();
         }
     }
 
@@ -77,10 +75,14 @@ public final class ObjectAnimator extends Animator {
             animator.animate(fraction);
             if (fraction == 1) {
                 running.remove(animator);
-                for (AnimatorListener listener : new ArrayList<>(animator.getListeners())) {
-                    listener.onAnimationEnd(animator);
-                }
+                animator.notifyEnd();
             }
+        }
+    }
+
+    private void notifyEnd() {
+        for (AnimatorListener listener : new ArrayList<>(getListeners())) {
+            listener.onAnimationEnd(this);
         }
     }
 
