@@ -149,8 +149,8 @@ namespace MaterialRipple.Tests
 			layout.SetRippleOverlay (true);
 			var over = Frame (layout).ToList ();
 
-			int Circle (System.Collections.Generic.List<string> frame) => frame.FindIndex (line => line.StartsWith ("drawCircle "));
-			int Child (System.Collections.Generic.List<string> frame) => frame.IndexOf ("CheckBox 0,0,200,100");
+			int Circle (List<string> frame) => frame.FindIndex (line => line.StartsWith ("drawCircle "));
+			int Child (List<string> frame) => frame.IndexOf ("CheckBox 0,0,200,100");
 			Assert.True (Circle (under) < Child (under));
 			Assert.True (Circle (over) > Child (over));
 		}
